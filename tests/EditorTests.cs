@@ -90,6 +90,29 @@ namespace branero.BioDefEd.Tests
         }
 
         [Test]
+        public void NuevoAndPropiedadesSetSizeAndTitleAndKeepTheMap()
+        {
+            AnswerProperties("mapa", 20, 12);
+            Find<Button>(main, "btNew").PerformClick();
+            Assert.AreEqual("nuevo", shownTitle);
+            Assert.AreEqual(new Size(20 * 48 + 1, 12 * 48 + 1), pbMap.Image.Size);
+
+            MapMan.changeLosa(1, 1, 2);
+            MapMan.Map.AddWave(new BioDefWave());
+            AnswerProperties("otro", 10, 5);
+            Find<Button>(main, "btProp").PerformClick();
+            Assert.AreEqual("mapa", shownTitle);
+            Assert.AreEqual(new Size(10 * 48 + 1, 5 * 48 + 1), pbMap.Image.Size);
+            Assert.AreEqual(2, MapMan.Map.Losas[1, 1].tipo);
+            Assert.AreEqual(1, MapMan.Map.Waves.Length);
+
+            AnswerProperties(null, 0, 0);
+            Find<Button>(main, "btProp").PerformClick();
+            Assert.AreEqual("otro", shownTitle);
+            Assert.AreEqual(10, MapMan.Map.width);
+        }
+
+        [Test]
         public void DragWithToolPPaintsTilesWithTheFlowDirection()
         {
             Find<ComboBox>(main, "cbLosas").SelectedIndex = 3;

@@ -87,5 +87,33 @@ namespace branero.BioDefEd.Tests
             Assert.AreEqual(Color.Blue.ToArgb(), m.Bitmap.GetPixel(2 * 48 + 5, 48 + 5).ToArgb());
         }
 
+        [Test]
+        public void ResizeKeepsTilesTitleOriginWavesAndDialogs()
+        {
+            bDefMapManger m = NewManager();
+            m.changeLosa(14, 7, 1);
+            m.changeLosa(14, 8, 1);
+            m.SetOrigin(3, 3);
+            m.Map.title = "mapa";
+            BioDefWave w = new BioDefWave();
+            BioDefDialog d = new BioDefDialog(1, new string[] { "Hola" });
+            m.Map.AddWave(w);
+            m.Map.AddDialog(d);
+            m.Resize(20, 8);
+            Assert.AreEqual(20, m.Map.width);
+            Assert.AreEqual(8, m.Map.height);
+            Assert.AreEqual(1, m.Map.Losas[14, 7].tipo);
+            Assert.AreEqual(0, m.Map.Losas[15, 7].tipo);
+            Assert.AreEqual("mapa", m.Map.title);
+            Assert.AreEqual(new Point(3, 3), m.Map.origin);
+            Assert.AreSame(w, m.Map.Waves[0]);
+            Assert.AreSame(d, m.Map.Dialogs[0]);
+
+            // An origin whose cell is cut goes back to (0, 0), so moving it later redraws a cell
+            // that exists.
+            m.Resize(2, 2);
+            Assert.AreEqual(Point.Empty, m.Map.origin);
+            m.SetOrigin(1, 1);
+        }
     }
 }

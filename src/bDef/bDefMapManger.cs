@@ -150,17 +150,23 @@ namespace branero.bDef
         }
         /// <summary>
         /// Only the overlap of the old and new sizes is copied; new cells keep their defaults and
-        /// cut cells are dropped. Resizing 15x10 to 20x8 keeps 15x8.
+        /// cut cells are dropped. Resizing 15x10 to 20x8 keeps 15x8. The title, waves and dialogs
+        /// are kept, and so is the origin unless its cell is cut.
         /// </summary>
         public void Resize(int an, int al)
         {
             int mx = Math.Min(_map.width, an);
             int my = Math.Min(_map.height, al);
+            BioDefMap old = _map;
             BioDefLosa[,] l = _map.Losas;
             New(an, al);
             for (int y = 0; y < my; y++)
                 for (int x = 0; x < mx; x++)
                     _map.Losas[x, y] = l[x, y];
+            _map.title = old.title;
+            if (old.origin.X < mx && old.origin.Y < my) _map.origin = old.origin;
+            foreach (BioDefWave w in old.Waves) _map.AddWave(w);
+            foreach (BioDefDialog d in old.Dialogs) _map.AddDialog(d);
             GenerateBitmap();
         }
         /// <summary>
