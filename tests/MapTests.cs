@@ -115,5 +115,16 @@ namespace branero.BioDefEd.Tests
             Assert.AreEqual(Point.Empty, m.Map.origin);
             m.SetOrigin(1, 1);
         }
+
+        [Test]
+        public void SetOriginClearsTheOldOriginIcon()
+        {
+            bDefMapManger m = NewManager();
+            m.SetOrigin(1, 1);
+            m.SetOrigin(3, 2);
+            Assert.AreEqual(new Point(3, 2), m.Map.origin);
+            Assert.AreEqual(Color.Red.ToArgb(), Pixel(m, 1, 1));
+            Assert.AreEqual(Color.White.ToArgb(), Pixel(m, 3, 2));
+        }
     }
 }

@@ -142,10 +142,15 @@ namespace branero.bDef
             _map.Losas[x, y].corriente = dir;
             changeLosa(x, y, tile);
         }
+        /// <summary>
+        /// The old origin's cell is redrawn too, so its icon goes away.
+        /// </summary>
         public void SetOrigin(int x, int y)
         {
+            Point o = _map.origin;
             _map.origin.X = x;
             _map.origin.Y = y;
+            ReDraw(o.X, o.Y);
             ReDraw(x, y);
         }
         /// <summary>
