@@ -357,13 +357,13 @@ namespace branero.BioDefEd
 			// 
 			// SaveD
 			// 
-			this.SaveD.DefaultExt = "dbm";
+			this.SaveD.DefaultExt = "bdm";
 			this.SaveD.Filter = "Biological Defense Map|*.bdm|Todo|*.*";
 			this.SaveD.Title = "Guardar Mapa";
 			// 
 			// OpenD
 			// 
-			this.OpenD.DefaultExt = "dbm";
+			this.OpenD.DefaultExt = "bdm";
 			this.OpenD.Filter = "Biological Defense Map|*.bdm|Todo|*.*";
 			this.OpenD.Title = "Cargar Mapa";
 			// 
