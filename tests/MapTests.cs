@@ -65,13 +65,21 @@ namespace branero.BioDefEd.Tests
         }
 
         [Test]
-        public void LoadRefusesAFileThatIsNotAMap()
+        public void LoadRefusesABadFileAndKeepsTheMap()
         {
             string f = Path.GetTempFileName();
             File.WriteAllText(f, "esto no es un mapa");
             Exception e = Assert.Throws<Exception>(delegate { NewManager().Load(f); });
-            File.Delete(f);
             Assert.AreEqual("Archivo no reconocido", e.Message);
+
+            // A 20x20 map cut after its first byte of tiles; the map being edited stays whole.
+            bDefMapManger m = NewManager();
+            m.changeLosa(3, 2, 1);
+            File.WriteAllText(f, "BioDefMap\0\u0014\u0014\u0001");
+            Assert.Throws<EndOfStreamException>(delegate { m.Load(f); });
+            File.Delete(f);
+            Assert.AreEqual(15, m.Map.width);
+            Assert.AreEqual(1, m.Map.Losas[3, 2].tipo);
         }
 
         [Test]

@@ -185,23 +185,29 @@ namespace branero.bDef
         }
         public void Save(string fname)
         {
-            FileStream fs = new FileStream(fname, FileMode.Create, FileAccess.Write);
-            BinaryWriter bw = new BinaryWriter(fs, Encoding.ASCII);
-            _map.SaveToWriter(bw);
-            bw.Close();
-            fs.Close();
+            using (FileStream fs = new FileStream(fname, FileMode.Create, FileAccess.Write))
+            {
+                BinaryWriter bw = new BinaryWriter(fs, Encoding.ASCII);
+                _map.SaveToWriter(bw);
+                bw.Close();
+            }
         }
         /// <summary>
         /// The bitmap is rebuilt after reading because the loaded size can differ from the current
-        /// one.
+        /// one. The file is read into a new map, so a file that fails to read leaves the current
+        /// map as it was; the title is not in the file and stays.
         /// </summary>
         public void Load(string fname)
         {
-            FileStream fs = new FileStream(fname, FileMode.Open, FileAccess.Read);
-            BinaryReader br = new BinaryReader(fs, Encoding.ASCII);
-            _map.LoadFromReader(br);
-            br.Close();
-            fs.Close();
+            BioDefMap m = new BioDefMap();
+            using (FileStream fs = new FileStream(fname, FileMode.Open, FileAccess.Read))
+            {
+                BinaryReader br = new BinaryReader(fs, Encoding.ASCII);
+                m.LoadFromReader(br);
+                br.Close();
+            }
+            m.title = _map.title;
+            _map = m;
             GenerateBitmap();
         }
         #endregion
