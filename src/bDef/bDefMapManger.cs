@@ -57,6 +57,7 @@ namespace branero.bDef
             DrawOrigin(_map.origin.X, _map.origin.Y, g);
             for (int x = 0; x <= w; x += 48) g.DrawLine(p, x, 0, x, h);
             for (int y = 0; y <= h; y += 48) g.DrawLine(p, 0, y, w, y);
+            p.Dispose();
             g.Dispose();
             this._bmp = _bmp;
         }
@@ -88,6 +89,7 @@ namespace branero.bDef
             y *= 48;
             g.DrawLine(p, x, y, x, y + 48);
             g.DrawLine(p, x, y, x + 48, y);
+            p.Dispose();
         }
         private void DrawOrigin(int x, int y, Graphics g)
         {
