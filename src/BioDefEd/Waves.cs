@@ -59,7 +59,7 @@ namespace branero.BioDefEd
             if (cbUnit.SelectedIndex < 0) return;
             BioDefWave d = new BioDefWave();
             d.enemy = (BioDef_enemyType)cbUnit.SelectedIndex;
-            if (d.enemy != 0)
+            if (d.enemy != BioDef_enemyType.stop)
             {
                 d.wait = (int)nudWait.Value;
                 d.count = (int)nudCount.Value;

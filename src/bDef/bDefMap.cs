@@ -56,8 +56,7 @@ namespace branero.bDef
         public void SaveToWriter(BinaryWriter bw)
         {
             bw.Write(FILE_MAGIC.ToCharArray());
-            // Must stay equal to FILE_VERSION, which LoadFromReader checks.
-            bw.Write((byte)0);
+            bw.Write(FILE_VERSION);
             bw.Write((byte)_w);
             bw.Write((byte)_h);
             for (int y = 0; y < _h; y++)
@@ -108,7 +107,7 @@ namespace branero.bDef
                 {
                     BioDefLosa l = new BioDefLosa();
                     l.tipo = br.ReadByte();
-                    l.corriente = (BioDef_direction)(char)br.ReadByte();
+                    l.corriente = (BioDef_direction)br.ReadByte();
                     Losas[x, y] = l;
                 }
             origin = new Point(br.ReadByte(), br.ReadByte());
@@ -121,7 +120,7 @@ namespace branero.bDef
                 BioDefDialog d = new BioDefDialog(per, new string[ln]);
                 for (int j = 0; j < ln; j++)
                 {
-                    int lLen = (int)br.ReadByte();
+                    int lLen = br.ReadByte();
                     byte[] lBuf = br.ReadBytes(lLen);
                     d.Lines[j] = Encoding.ASCII.GetString(lBuf);
                 }
