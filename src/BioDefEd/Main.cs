@@ -15,7 +15,7 @@ namespace branero.BioDefEd
 		bDefMapManger _mapman = null;
 		div.SimpleFpg16 _fpg = null;
 		Bitmap _bmp = new Bitmap(1, 1);
-		Image[] _c = null;
+		Image[] _tiles = null;
 
 		string path =
 			Path.GetDirectoryName(Assembly.GetCallingAssembly().Location);
@@ -88,7 +88,7 @@ namespace branero.BioDefEd
 			getFPGRange(_fpg, 10, 19, l);
 			getFPGRange(_fpg, 82, 87, f);
 
-			_c = l.ToArray();
+			_tiles = l.ToArray();
 
 			l = new List<Image>();
 
@@ -97,11 +97,11 @@ namespace branero.BioDefEd
 			}
 
 
-			_mapman = new bDefMapManger(_c, l.ToArray(), f.ToArray());
+			_mapman = new bDefMapManger(_tiles, l.ToArray(), f.ToArray());
 			f = null;
 
 
-			foreach (Image i in _c) {
+			foreach (Image i in _tiles) {
 				cbLosas.Items.Add(i);
 			}
 			doNew(null);

@@ -9,7 +9,7 @@ namespace branero.bDef
     public class bDefMapManger
     {
         #region Conf
-        private Image[] _c;
+        private Image[] _tiles;
         private Image[] _icons;
         private Image[] _iwave;
         private Bitmap _bmp;
@@ -17,9 +17,9 @@ namespace branero.bDef
         /// <summary>
         /// The image arrays are stored before New, because New draws the first 15x10 map with them.
         /// </summary>
-        public bDefMapManger(Image[] c, Image[] icons, Image[] iwave)
+        public bDefMapManger(Image[] tiles, Image[] icons, Image[] iwave)
         {
-            _c = c;
+            _tiles = tiles;
             _icons = icons;
             _iwave = iwave;
             New(15, 10);
@@ -42,7 +42,7 @@ namespace branero.bDef
             int w = xn * 48;
             int h = yn * 48;
             BioDefLosa[,] l = _map.Losas;
-            Bitmap _bmp = new Bitmap(w + 1, h + 1);
+            _bmp = new Bitmap(w + 1, h + 1);
             Graphics g = Graphics.FromImage(_bmp);
             Pen p = new Pen(Color.Gray);
             p.DashStyle = DashStyle.Dot;
@@ -50,7 +50,7 @@ namespace branero.bDef
             {
                 for (int y = 0; y < yn; y++)
                 {
-                    g.DrawImage(_c[l[x, y].tipo], x * 48, y * 48);
+                    g.DrawImage(_tiles[l[x, y].tipo], x * 48, y * 48);
                     DrawDir(g, x, y, l[x, y].corriente);
                 }
             }
@@ -59,7 +59,6 @@ namespace branero.bDef
             for (int y = 0; y <= h; y += 48) g.DrawLine(p, 0, y, w, y);
             p.Dispose();
             g.Dispose();
-            this._bmp = _bmp;
         }
         /// <summary>
         /// Icon index differs from the enum value: Up uses 0, Down 1, Left 2 and Right 3. Every
@@ -106,7 +105,7 @@ namespace branero.bDef
         private void ReDraw(int x, int y, Graphics g)
         {
             BioDefLosa l = _map.Losas[x, y];
-            g.DrawImage(_c[l.tipo], x * 48, y * 48);
+            g.DrawImage(_tiles[l.tipo], x * 48, y * 48);
             DrawLosaMarco(x, y, g);
             DrawDir(g, x, y, l.corriente);
             if (_map.origin.X == x && _map.origin.Y == y) DrawOrigin(x, y, g);
