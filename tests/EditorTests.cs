@@ -146,9 +146,9 @@ namespace branero.BioDefEd.Tests
             ToolStripItemCollection dir = ((ToolStripMenuItem)menu["direcciónToolStripMenuItem"]).DropDownItems;
             dir["izquerdaToolStripMenuItem"].PerformClick();
             Assert.AreEqual(BioDef_direction.Left, MapMan.Map.Losas[3, 2].corriente);
-            menu["OrigenToolStripMenuItem1"].PerformClick();
+            menu["origenToolStripMenuItem"].PerformClick();
             Assert.AreEqual(new Point(3, 2), MapMan.Map.origin);
-            dir["toolStripMenuItem1"].PerformClick();
+            dir["ningunaToolStripMenuItem"].PerformClick();
             Assert.AreEqual(BioDef_direction.None, MapMan.Map.Losas[3, 2].corriente);
         }
 

@@ -22,7 +22,7 @@ namespace branero.BioDefEd
 		private System.Windows.Forms.ToolStripMenuItem abajoToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem izquerdaToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem derechaToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem arrayaYAbajoToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem arribaYAbajoToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem izquerdaYDerechaToolStripMenuItem;
 		private System.Windows.Forms.Button btSave;
 		private System.Windows.Forms.Button btLoad;
@@ -36,9 +36,9 @@ namespace branero.BioDefEd
 		private System.Windows.Forms.Panel pToolSel;
 		private System.Windows.Forms.SaveFileDialog SaveD;
 		private System.Windows.Forms.OpenFileDialog OpenD;
-		private System.Windows.Forms.ToolStripMenuItem OrigenToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem origenToolStripMenuItem;
 		private System.Windows.Forms.ImageList IconList;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem ningunaToolStripMenuItem;
 
 
 
@@ -67,18 +67,18 @@ namespace branero.BioDefEd
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.pbMap = new System.Windows.Forms.PictureBox();
 			this.drawmenu = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.OrigenToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.origenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.direcciónToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.arribaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.abajoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.izquerdaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.derechaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.arrayaYAbajoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.arribaYAbajoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.izquerdaYDerechaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.SaveD = new System.Windows.Forms.SaveFileDialog();
 			this.OpenD = new System.Windows.Forms.OpenFileDialog();
 			this.IconList = new System.Windows.Forms.ImageList(components);
-			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.ningunaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.groupBox1.SuspendLayout();
 			this.panel1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pbMap)).BeginInit();
@@ -223,7 +223,7 @@ namespace branero.BioDefEd
 			this.cbLosas.Name = "cbLosas";
 			this.cbLosas.Size = new System.Drawing.Size(99, 54);
 			this.cbLosas.TabIndex = 1;
-			this.cbLosas.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.comboBox1_DrawItem);
+			this.cbLosas.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cbLosas_DrawItem);
 			// 
 			// btNew
 			// 
@@ -273,27 +273,27 @@ namespace branero.BioDefEd
 			// drawmenu
 			// 
 			this.drawmenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.OrigenToolStripMenuItem1,
+            this.origenToolStripMenuItem,
             this.direcciónToolStripMenuItem});
 			this.drawmenu.Name = "drawmenu";
 			this.drawmenu.Size = new System.Drawing.Size(153, 70);
 			// 
-			// OrigenToolStripMenuItem1
+			// origenToolStripMenuItem
 			// 
-			this.OrigenToolStripMenuItem1.Name = "OrigenToolStripMenuItem1";
-			this.OrigenToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-			this.OrigenToolStripMenuItem1.Text = "Origen";
-			this.OrigenToolStripMenuItem1.Click += new System.EventHandler(this.OrigenToolStripMenuItem1_Click);
+			this.origenToolStripMenuItem.Name = "origenToolStripMenuItem";
+			this.origenToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+			this.origenToolStripMenuItem.Text = "Origen";
+			this.origenToolStripMenuItem.Click += new System.EventHandler(this.origenToolStripMenuItem_Click);
 			// 
 			// direcciónToolStripMenuItem
 			// 
 			this.direcciónToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
+            this.ningunaToolStripMenuItem,
             this.arribaToolStripMenuItem,
             this.abajoToolStripMenuItem,
             this.izquerdaToolStripMenuItem,
             this.derechaToolStripMenuItem,
-            this.arrayaYAbajoToolStripMenuItem,
+            this.arribaYAbajoToolStripMenuItem,
             this.izquerdaYDerechaToolStripMenuItem});
 			this.direcciónToolStripMenuItem.Name = "direcciónToolStripMenuItem";
 			this.direcciónToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
@@ -339,13 +339,13 @@ namespace branero.BioDefEd
 			this.derechaToolStripMenuItem.Text = "Derecha";
 			this.derechaToolStripMenuItem.Click += new System.EventHandler(this.DireccionClick);
 			// 
-			// arrayaYAbajoToolStripMenuItem
+			// arribaYAbajoToolStripMenuItem
 			// 
-			this.arrayaYAbajoToolStripMenuItem.Enabled = false;
-			this.arrayaYAbajoToolStripMenuItem.Name = "arrayaYAbajoToolStripMenuItem";
-			this.arrayaYAbajoToolStripMenuItem.Size = new System.Drawing.Size(179, 22);
-			this.arrayaYAbajoToolStripMenuItem.Text = "Arriba y abajo";
-			this.arrayaYAbajoToolStripMenuItem.Click += new System.EventHandler(this.DireccionClick);
+			this.arribaYAbajoToolStripMenuItem.Enabled = false;
+			this.arribaYAbajoToolStripMenuItem.Name = "arribaYAbajoToolStripMenuItem";
+			this.arribaYAbajoToolStripMenuItem.Size = new System.Drawing.Size(179, 22);
+			this.arribaYAbajoToolStripMenuItem.Text = "Arriba y abajo";
+			this.arribaYAbajoToolStripMenuItem.Click += new System.EventHandler(this.DireccionClick);
 			// 
 			// izquerdaYDerechaToolStripMenuItem
 			// 
@@ -378,12 +378,12 @@ namespace branero.BioDefEd
 			this.IconList.Images.SetKeyName(4, "Origin.ico");
 			this.IconList.Images.SetKeyName(5, "UNK.ico");
 			// 
-			// toolStripMenuItem1
+			// ningunaToolStripMenuItem
 			// 
-			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-			this.toolStripMenuItem1.Size = new System.Drawing.Size(179, 22);
-			this.toolStripMenuItem1.Text = "(Ninguna)";
-			this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+			this.ningunaToolStripMenuItem.Name = "ningunaToolStripMenuItem";
+			this.ningunaToolStripMenuItem.Size = new System.Drawing.Size(179, 22);
+			this.ningunaToolStripMenuItem.Text = "(Ninguna)";
+			this.ningunaToolStripMenuItem.Click += new System.EventHandler(this.ningunaToolStripMenuItem_Click);
 			// 
 			// Main
 			// 

@@ -38,7 +38,7 @@ namespace branero.BioDefEd
 			abajoToolStripMenuItem.Tag = BioDef_direction.Down;
 			izquerdaToolStripMenuItem.Tag = BioDef_direction.Left;
 			derechaToolStripMenuItem.Tag = BioDef_direction.Right;
-			arrayaYAbajoToolStripMenuItem.Tag = BioDef_direction.UpOrDown;
+			arribaYAbajoToolStripMenuItem.Tag = BioDef_direction.UpOrDown;
 			izquerdaYDerechaToolStripMenuItem.Tag = BioDef_direction.LeftOrRight;
 
 			InitForm();
@@ -202,7 +202,7 @@ namespace branero.BioDefEd
 			pbMap.Update();
 		}
 
-		void comboBox1_DrawItem(object sender, DrawItemEventArgs e)
+		void cbLosas_DrawItem(object sender, DrawItemEventArgs e)
 		{
 			// The index is -1 when there is no item to draw.
 			if (e.Index < 0) return;
@@ -329,12 +329,12 @@ namespace branero.BioDefEd
 			}
 		}
 
-		void OrigenToolStripMenuItem1_Click(object sender, EventArgs e)
+		void origenToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			SetOrigin(lx, ly);
 		}
 
-		void toolStripMenuItem1_Click(object sender, EventArgs e)
+		void ningunaToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Direccion(lx, ly, BioDef_direction.None);
 		}
