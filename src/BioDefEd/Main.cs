@@ -98,7 +98,6 @@ namespace branero.BioDefEd
 
 
 			_mapman = new bDefMapManger(_tiles, l.ToArray(), f.ToArray());
-			f = null;
 
 
 			foreach (Image i in _tiles) {
@@ -113,8 +112,7 @@ namespace branero.BioDefEd
 		{
 			Assembly assembly = Assembly.GetExecutingAssembly();
 			Stream imgstr = assembly.GetManifestResourceStream("branero.BioDefEd.Resources." + res);
-			Bitmap b = new Bitmap(imgstr);
-			return b;
+			return new Bitmap(imgstr);
 		}
 
 		private void doNew(MapPropertiesInfo info)
